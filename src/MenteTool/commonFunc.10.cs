@@ -55,6 +55,7 @@ namespace MenteTool
 
         public String MAKER_TYPE = String.Empty;
         public String CF_PRESENCE = String.Empty;
+        public コード値.複合機接続状態 MFP_CONNECTED = コード値.複合機接続状態.初期状態;
         private Color rowColor1 = Color.White;
         private Color rowColor2 = Color.PaleGreen;
 

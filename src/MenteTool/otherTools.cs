@@ -53,7 +53,7 @@ namespace MenteTool
         /// dataDeleteクラスのコンストラクタ
         /// テキストボックス内容、ログファイル、テンポラリファイル、バックした各ファイルを削除する
         /// </summary>
-        public dataDelete(MenteTool mainform)
+        public dataDelete(frmMenteTool mainform)
         {
             String msg = String.Empty;
             if (mainform.isMenteToolLite())
