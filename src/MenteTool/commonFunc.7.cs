@@ -124,7 +124,6 @@ namespace MenteTool
             regex_service = @"^(other|A3T|B4T|A4T|B5T|A5T|17\*11T|14\*8\.5T|11\*8\.5T|8\.5\*5\.5T):(普通紙|ＯＨＰ|封筒|厚紙１|厚紙２|厚紙３|両面不可紙|特殊紙|組み合わせ指定しない)";
             buffs = Merge(buffs, @"[" + Properties.Resources.valueCSVENT_用紙サイズ別カウンタ給紙3 + @"]");
             for (int i = 0; i < 10; i++) buffs = Merge(buffs, regex_service);//10行
-            for (int i = 0; i < 10; i++) buffs = Merge(buffs, regex_service);//10行
             buffs = Merge(buffs, @"[" + Properties.Resources.valueCSVENT_コピートータルカウンタ1 + @"]");
             foreach (FzInfo info in setコピートータルカウンタ1()) buffs = Merge(buffs, info.tag);
 
