@@ -109,7 +109,7 @@ namespace DhcpServer
         public byte[] GetBuffer()
         {
             byte[] chaddr = new byte[16];
-            Buffer.BlockCopy(Mac, 0, chaddr, 0, Math.Min(Mac.Length, 16));
+            Buffer.BlockCopy(Mac, 0, chaddr, 0, Mac.Length);
 
             byte[] msgOption = null;
             if (message != null)

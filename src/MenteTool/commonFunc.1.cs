@@ -128,7 +128,7 @@ namespace MenteTool
         /// </summary>
         public bool IsStrLen(string str, int min, int max)
         {
-            IsStrLenDetail = CheckLength(sjis.GetByteCount(str ?? string.Empty), min, max);
+            IsStrLenDetail = CheckLength(sjis.GetByteCount(str), min, max);
             return IsStrLenDetail == コード値.チェック結果.正常;
         }
 
@@ -137,7 +137,7 @@ namespace MenteTool
         /// </summary>
         public bool IsStrLenUtf8(string str, int min, int max)
         {
-            IsStrLenUtf8Detail = CheckLength(Encoding.UTF8.GetByteCount(str ?? string.Empty), min, max);
+            IsStrLenUtf8Detail = CheckLength(Encoding.UTF8.GetByteCount(str), min, max);
             return IsStrLenUtf8Detail == コード値.チェック結果.正常;
         }
 
@@ -159,7 +159,7 @@ namespace MenteTool
         /// </summary>
         public bool IsIpAddress(string str)
         {
-            string[] octets = (str ?? string.Empty).Split('.');
+            string[] octets = str.Split('.');
             if (octets.Length != 4)
             {
                 IsIpAddressDetail = コード値.チェック結果.文字種類エラー;
