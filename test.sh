@@ -6,7 +6,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
 
-packages=(mono-runtime mono-devel libmono-system-windows-forms4.0-cil libmono-system-web4.0-cil xvfb xauth iproute2 udhcpc)
+packages=(mono-runtime mono-devel libmono-system-windows-forms4.0-cil libmono-system-web4.0-cil xvfb xauth iproute2 udhcpc
+          fonts-ipafont-gothic)
 if ! dpkg -s "${packages[@]}" >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends "${packages[@]}"
