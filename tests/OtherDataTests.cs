@@ -41,19 +41,10 @@ namespace Tests
         {
             IEnumerable<string> lines = tags.Select(tag => Quote(tag) + "," + Quote(value(tag)));
             File.WriteAllLines("data.csv", lines);
-            DataGridView grid = TagGrid();
+            DataGridView grid = Grid(typeof(frmMenteTool.その他項目));
             func.ReadCSV("data.csv", editType, grid);
             Assert.Equal(tags.Length, grid.RowCount);
             return check(grid);
-        }
-
-        static DataGridView TagGrid()
-        {
-            DataGridView grid = new DataGridView();
-            grid.AllowUserToAddRows = false;
-            grid.Columns.Add("tag", "tag");
-            grid.Columns.Add("value", "value");
-            return grid;
         }
 
         static string Quote(string field)
@@ -113,7 +104,7 @@ namespace Tests
         public void ReadCSVJoinsAQuotedValueOverLinesAndRefusesAnUnknownTag()
         {
             File.WriteAllText("data.csv", "メール挿入テキスト,\"line 1\r\n\r\nline 3\"\r\n" + "Subject,\"a,b\"\r\n");
-            DataGridView grid = TagGrid();
+            DataGridView grid = Grid(typeof(frmMenteTool.その他項目));
             func.ReadCSV("data.csv", R.valueCSV_USER, grid);
             Assert.Equal("line 1\r\n\r\nline 3", grid.Rows[0].Cells[1].Value);
             Assert.Equal("a,b", grid.Rows[1].Cells[1].Value);

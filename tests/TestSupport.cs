@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using MenteTool;
 using Xunit;
 
 // The settings and log paths are relative to the current folder, which the tests change.
@@ -29,16 +30,10 @@ namespace Tests
             Directory.Delete(Folder, true);
         }
 
-        /// <summary>A grid with one column for each member of the code value enum.</summary>
+        /// <summary>A grid with one column for each member of the code value enum, as the form makes it.</summary>
         public static DataGridView Grid(Type columns)
         {
-            DataGridView grid = new DataGridView();
-            grid.AllowUserToAddRows = false;
-            foreach (string name in Enum.GetNames(columns))
-            {
-                grid.Columns.Add(name, name);
-            }
-            return grid;
+            return frmMenteTool.makeGrid(columns.Name, columns);
         }
     }
 }

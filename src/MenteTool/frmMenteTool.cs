@@ -20,7 +20,7 @@ namespace MenteTool
         public DataGridView dgvその他 = makeGrid("dgvその他", typeof(その他項目));
         public ComboBox cmb編集種別 = new ComboBox();
 
-        private enum その他項目 { 項目, 設定値 }
+        internal enum その他項目 { 項目, 設定値 }
 
         private commonFunc func = new commonFunc();
         private commonLogfile clogfile = new commonLogfile();
@@ -304,7 +304,7 @@ namespace MenteTool
             return button;
         }
 
-        private static DataGridView makeGrid(string name, Type columns)
+        internal static DataGridView makeGrid(string name, Type columns)
         {
             DataGridView dgv = new DataGridView();
             dgv.Name = name;
