@@ -12,6 +12,8 @@ namespace Tests
             Assert.Equal("10.0.0.1", lease.Discover(new Ip("0.0.0.0"), 7).IpStr);
             // The same transaction gets its slot again, whatever address it asks for.
             Assert.Equal("10.0.0.1", lease.Discover(new Ip("10.0.0.3"), 7).IpStr);
+            // Another client gets the next free slot, not the one that is held.
+            Assert.Equal("10.0.0.2", lease.Discover(new Ip("0.0.0.0"), 8).IpStr);
         }
 
         [Fact]

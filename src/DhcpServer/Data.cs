@@ -73,11 +73,9 @@ namespace DhcpServer
                         if (address.Address.AddressFamily == AddressFamily.InterNetwork)
                         {
                             localAddress.Add(address.Address.ToString());
-                            // The mask is added only when present, right after its address.
-                            if (address.IPv4Mask != null)
-                            {
-                                localAddress.Add(address.IPv4Mask.ToString());
-                            }
+                            // The mask follows its address; a missing one takes ServerMask's /24
+                            // fallback, so the list stays in pairs.
+                            localAddress.Add(address.IPv4Mask != null ? address.IPv4Mask.ToString() : "255.255.255.0");
                         }
                     }
                 }
@@ -109,8 +107,7 @@ namespace DhcpServer
             InitLocalInformation();
             if (localAddress.Count > 0)
             {
-                // The list alternates address then mask, so index 1 holds the first address's mask
-                // when the interface reported one.
+                // The list alternates address then mask, so index 1 holds the first address's mask.
                 return localAddress[1];
             }
             // With no active IPv4 interface, a /24 mask is returned as the fallback.
@@ -181,20 +178,20 @@ namespace DhcpServer
                 else if (types == "Int16" || types == "UInt16")
                 {
                     // Signed values are packed through their unsigned counterparts of the same
-                    // width.
-                    work2 = BitConverter.GetBytes(Convert.ToUInt16(basis));
+                    // width, so negative values keep their two's-complement bytes.
+                    work2 = BitConverter.GetBytes(types == "Int16" ? (ushort)(short)basis : (ushort)basis);
                     Buffer.BlockCopy(work2, 0, dt, len, 2);
                     len += 2;
                 }
                 else if (types == "Int32" || types == "UInt32")
                 {
-                    work2 = BitConverter.GetBytes(Convert.ToUInt32(basis));
+                    work2 = BitConverter.GetBytes(types == "Int32" ? (uint)(int)basis : (uint)basis);
                     Buffer.BlockCopy(work2, 0, dt, len, 4);
                     len += 4;
                 }
                 else if (types == "Int64" || types == "UInt64")
                 {
-                    work2 = BitConverter.GetBytes(Convert.ToUInt64(basis));
+                    work2 = BitConverter.GetBytes(types == "Int64" ? (ulong)(long)basis : (ulong)basis);
                     Buffer.BlockCopy(work2, 0, dt, len, 8);
                     len += 8;
                 }

@@ -162,6 +162,11 @@ namespace DhcpServer
 				}
 			} catch(Exception e){
 				throw new Exception(e.Message.ToString());
+			} finally {
+				// 終了時はポートとミューテックスを解放する
+				server.Close();
+				client.Close();
+				m.ReleaseMutex();
 			}
 		}
 

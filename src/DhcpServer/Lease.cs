@@ -153,7 +153,11 @@ namespace DhcpServer
                     isBroadcast = true;
                     break;
                 }
-                return n;
+                if (LeaseInfo[n].Id == 0)
+                {
+                    return n;
+                }
+                n++;
             }
             if (!isBroadcast)
             {
