@@ -23,6 +23,7 @@ namespace Tests
             Set(15, "Tokyo", R.value主副_Main, "0312345678");
             all.Rows[15].Cells[(int)データ項目.読み仮名].Value = "a,\"b\"";
             Set(15 + 1001, string.Empty, R.value主副_Sub, "0398765432");
+            Set(1000, "Spare", R.value主副_Main, "0300000000");
             all.Rows[15].Cells[(int)データ項目.インデックス名].Value = "Kanto";
         }
 
@@ -72,14 +73,24 @@ namespace Tests
             string[] lines = File.ReadAllLines("dial.csv");
             Assert.Equal(R.valueCSV_DEVCODE_CYG, lines[0]);
             Assert.StartsWith("ワンタッチ登録番号,", lines[1]);
-            // Mains 0 to 999, with the one valid sub straight after main 15.
-            Assert.Equal(2 + 1000 + 1, lines.Length);
+            // Mains 0 to 1000, with the one valid sub straight after main 15.
+            Assert.Equal(2 + 1001 + 1, lines.Length);
+            Assert.StartsWith("1000,,TAN,,Spare,," + R.value主副_Main, lines[lines.Length - 1]);
             Assert.StartsWith("15,Kanto,TAN,,Tokyo,\"a,\"\"b\"\"\"," + R.value主副_Main, lines[2 + 15]);
             Assert.StartsWith("15,,TAN,,,," + R.value主副_Sub + ",0398765432", lines[2 + 16]);
             Assert.StartsWith("16,", lines[2 + 17]);
 
             func.CheckCSVFormat("dial.csv", R.value出力ファイル形式_MFP, Grid(typeof(dgvワンタッチ項目)));
             Assert.Throws<System.Exception>(() => func.CheckCSVFormat("dial.csv", R.value出力ファイル形式_保守ツール, Grid(typeof(dgvワンタッチ項目))));
+        }
+
+        [Fact]
+        public void UnmarkedRowsFillTheMainSlotThenTheSub()
+        {
+            File.WriteAllLines("dial.csv", new[] { "7,Kansai,TAN,,Osaka,,,0611112222", "7,Kansai,TAN,,Kobe,,,0782223333" });
+            func.ReadCSV_DIAL("dial.csv", all, one, sub, index, R.value出力ファイル形式_保守ツール);
+            Assert.Equal("0611112222", one.Rows[7].Cells[(int)dgvワンタッチ項目.相手先番号].Value);
+            Assert.Equal("0782223333", sub.Rows[7].Cells[(int)dgvワンタッチ_SUB項目.相手先番号].Value);
         }
 
         [Fact]
@@ -104,6 +115,10 @@ namespace Tests
             string error = func.Checkワンタッチ_Rec(all, 15, true, true);
             Assert.Contains("[" + R.value主副_Main + "] 相手先番号：文字種類エラー", error);
             Assert.Contains("相手先名：未入力", error);
+
+            // A cell that holds no text is reported, not passed.
+            all.Rows[15].Cells[(int)データ項目.相手先番号].Value = 312345678;
+            Assert.Contains("相手先番号：パラメタ範囲外", func.Checkワンタッチ_Rec(all, 15, true, true));
 
             index.Rows[1].Cells[1].Value = "123456789";
             Assert.Equal("文字数オーバー", func.Checkインデックス_Rec(index.Rows[1]).Trim());

@@ -66,6 +66,12 @@ namespace Tests
             string[] tags = func.GetTags保守情報();
             Assert.True(ReadAndCheck(tags, R.valueCSV_MNT, Value, func.Check保守情報));
             Assert.False(ReadAndCheck(tags, R.valueCSV_MNT, t => t == "設置日(年／月／日)" ? "2020/02/30" : Value(t), func.Check保守情報));
+            // An ALIVE record whose kind names a part in parentheses.
+            Dictionary<string, string> alive = new Dictionary<string, string>
+            {
+                { "エラー発生時刻1(ALIVE通信異常)", "2020/01/01 12:00" }, { "発信種別1", "有寿命部品(スキャナ)" }, { "トラブルコード1(ALIVE通信異常)", "E12" },
+            };
+            Assert.True(ReadAndCheck(tags, R.valueCSV_MNT, t => alive.ContainsKey(t) ? alive[t] : Value(t), func.Check保守情報));
             // A table whose tags are out of order.
             Assert.False(ReadAndCheck(tags.Reverse().ToArray(), R.valueCSV_MNT, Value, func.Check保守情報));
         }
@@ -90,6 +96,8 @@ namespace Tests
             Assert.True(ReadAndCheck(rows, R.valueCSV_CNT, count, func.Checkカウンタ));
             Assert.False(ReadAndCheck(rows, R.valueCSV_CNT, t => t == "ADFカウンタ" ? "4294967296" : count(t), func.Checkカウンタ));
             Assert.False(ReadAndCheck(rows.Select(t => t == "A4T:普通紙" ? "A4T:和紙" : t).ToArray(), R.valueCSV_CNT, count, func.Checkカウンタ));
+            // Section headers written without their brackets.
+            Assert.False(ReadAndCheck(rows.Select(t => t.Trim('[', ']')).ToArray(), R.valueCSV_CNT, count, func.Checkカウンタ));
         }
 
         [Fact]
@@ -98,6 +106,7 @@ namespace Tests
             string[] tags = func.GetTagsユーザ登録データ();
             Assert.True(ReadAndCheck(tags, R.valueCSV_USER, Value, func.Checkユーザ登録データ));
             Assert.False(ReadAndCheck(tags, R.valueCSV_USER, t => t == "グループパスワード" ? "7" : Value(t), func.Checkユーザ登録データ));
+            Assert.False(ReadAndCheck(tags.Select(t => t.Trim('[', ']')).ToArray(), R.valueCSV_USER, Value, func.Checkユーザ登録データ));
         }
 
         [Fact]
@@ -109,6 +118,11 @@ namespace Tests
             Assert.Equal("line 1\r\n\r\nline 3", grid.Rows[0].Cells[1].Value);
             Assert.Equal("a,b", grid.Rows[1].Cells[1].Value);
             Assert.Equal(string.Empty, func.Checkユーザ登録データ_SUB(grid.Rows[0]));
+
+            // A line with an empty tag is read as a row.
+            File.WriteAllText("data.csv", ",x\r\n");
+            func.ReadCSV("data.csv", R.valueCSV_USER, grid);
+            Assert.Equal("x", grid.Rows[0].Cells[1].Value);
 
             File.WriteAllText("data.csv", "@OTHER\r\n");
             Assert.Throws<Exception>(() => func.ReadCSV("data.csv", R.valueCSV_USER, grid));

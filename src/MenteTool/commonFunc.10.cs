@@ -110,7 +110,7 @@ namespace MenteTool
                 String tmp = "ワンタッチ登録番号,インデックス名,ワンタッチ種別,短縮/プログラム番号,相手先/プログラム名,読み仮名,Main/Sub,相手先番号,通信モード,Fコード(SUB),Fコード(SID/PWD),Fコード(SEP),送信サイズ(上限),送信解像度(上限),符号化方式,ファイル形式,ファイルパス/中継先,ログイン名,ログインパスワード,ポート番号,速度/パッシブモード,anonymous,予約済み,海外指定,SMTP認証ユーザ名,SMTP認証パスワード,サブ相手先ワンタッチ番号,カラー能力";
                 TextTmp.AppendLine(tmp);
 
-                for (int i = 0; i < 1000; i++)
+                for (int i = 0; i < 1001; i++)
                 {
                     // 作成するファイルにメインアドレス帳の出力文字列追加
                     TextTmp.AppendLine(readTmp[i]);

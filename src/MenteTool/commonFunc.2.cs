@@ -1123,7 +1123,9 @@ namespace MenteTool
             }
             catch (System.Exception)
             {
-                return string.Empty;
+                // 例外時は確認中の項目をエラーとして返す
+                sb.AppendLine(MessagePre + (コード値.データ項目)Index + "：" + コード値.チェック結果.パラメタ範囲外);
+                return sb.ToString();
             }
         }
 

@@ -465,10 +465,7 @@ namespace MenteTool
                         if (val2 != null
                             && val2 != string.Empty)
                         {
-                            // The parentheses in this pattern are regex groups, not literal
-                            // characters. The two 有寿命部品 choices therefore match the text without
-                            // parentheses, and a value typed with "(スキャナ)" does not match.
-                            pattern = "^(規定枚数|スキャナ故障|プリンタ故障|IU Kライフ|トナーKエンプティ|定時通知|有寿命部品(スキャナ)|有寿命部品(プリンタ))$";
+                            pattern = "^(規定枚数|スキャナ故障|プリンタ故障|IU Kライフ|トナーKエンプティ|定時通知|有寿命部品\\(スキャナ\\)|有寿命部品\\(プリンタ\\))$";
                             if (IsString2(val2, 20, pattern) == false)
                             {
                                 isError = true;

@@ -347,10 +347,10 @@ namespace MenteTool
                     {
                         //引っかからなかった場合はサービス毎の用紙項目があるのでそこだけ正規表現でチェック
                         Regex rgx = new Regex(tag);
-                        // Only reached when the exact comparison fails. For the paper rows the tag
-                        // is a pattern anchored with ^ alone, so "A4T:普通紙" matches and so does
+                        // Only reached when the exact comparison fails. Only the paper rows' tags
+                        // are patterns, anchored with ^ alone, so "A4T:普通紙" matches and so does
                         // "A4T:普通紙 120", since text after the paper type is not checked.
-                        if (!rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
+                        if (!tag.StartsWith("^") || !rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
                         {
                             isOK = false;
                             // Stops at the first row that fails both the exact and the pattern
@@ -405,12 +405,12 @@ namespace MenteTool
                 int i = 0;
                 foreach (string tag in tags)
                 {
-                    // Soft switch tags contain digits only, so the pattern check gives the same
-                    // result as the exact comparison.
+                    // Soft switch tags are not patterns (no leading ^), so only the exact
+                    // comparison counts.
                     if (tag != data.Rows[i].Cells[0].Value.ToString())//一旦完全一致でチェック
                     {
                         Regex rgx = new Regex(tag);
-                        if (!rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
+                        if (!tag.StartsWith("^") || !rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
                         {
                             isOK = false;
                             break;
@@ -465,7 +465,7 @@ namespace MenteTool
                     if (tag != data.Rows[i].Cells[0].Value.ToString())//一旦完全一致でチェック
                     {
                         Regex rgx = new Regex(tag);
-                        if (!rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
+                        if (!tag.StartsWith("^") || !rgx.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
                         {
                             isOK = false;
                             break;

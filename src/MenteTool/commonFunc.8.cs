@@ -27,7 +27,7 @@ namespace MenteTool
 					if (tag != data.Rows[i].Cells[0].Value.ToString())
 					{
 						System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(tag);
-						if (!reg.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
+						if (!tag.StartsWith("^") || !reg.IsMatch(data.Rows[i].Cells[0].Value.ToString()))
 						{
 							result = false;
 							// Stops at the first mismatch in order, so rows after it are not

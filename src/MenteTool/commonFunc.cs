@@ -272,12 +272,13 @@ namespace MenteTool
                         this.setDataGridViewCell(dgvインデックス, ind / 15, 1, this.getDataGridViewCell(dgv全データ, i, 1));
                     }
 
-                    // A row with an empty type is not copied into either one-touch grid. Any
-                    // marker other than Main is sent to the sub grid.
+                    // A row with an empty type is not copied into either one-touch grid. A row in
+                    // the main block (an unmarked one too) goes to the main grid, any other to the
+                    // sub grid.
                     if (valField != String.Empty)
                     {
                         string valueMainSub = this.getDataGridViewCell(dgv全データ, i, 6);
-                        if (valueMainSub == Properties.Resources.value主副_Main)
+                        if (valueMainSub == Properties.Resources.value主副_Main || i < 1001)
                         {
                             this.setDataGridViewCell(dgvワンタッチ, ind, 1, this.getDataGridViewCell(dgv全データ, i, 0));		//ワンタッチ登録番号
                             this.setDataGridViewCell(dgvワンタッチ, ind, 2, this.getDataGridViewCell(dgv全データ, i, 7));		//ワンタッチ種別
@@ -411,12 +412,11 @@ namespace MenteTool
                                 //行をカンマ分けしてデータグリッドビューに格納する
                                 String[] stArrayData;       // CSVから読み込んだデータを1行分を格納するためのリストを用意する
                                 stArrayData = func.CsvToArrayList(stLineBuffer);
-                                // This assumes a non-empty first field. An empty one would fail on
-                                // bytesArray[0], and the general catch would rethrow it.
+                                // A line with an empty first field is a data row like any other.
                                 Byte[] bytesArray = enc.GetBytes(stArrayData[0]);
 
                                 //ヘッダーであるか
-                                if (bytesArray[0] == 64)
+                                if (bytesArray.Length > 0 && bytesArray[0] == 64)
                                 {
                                     // Besides the common tags, only the tag passed in as editType
                                     // is accepted, so one reader serves every settings type.

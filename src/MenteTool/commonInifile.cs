@@ -53,8 +53,15 @@ namespace MenteTool
             {
                 MessageBox.Show("設定ファイルにアクセスできません。\n\n初期値で動作します。");
                 // This also runs after read errors on an existing file. MakeSetting writes nothing
-                // when the file exists, so only the default value is returned.
-                MakeSetting();
+                // when the file exists, and a file that cannot be made either (its folder is
+                // missing) leaves only the default value, which is returned.
+                try
+                {
+                    MakeSetting();
+                }
+                catch (Exception)
+                {
+                }
                 return this.defaultSetting(tagName);
             }
         }
@@ -104,6 +111,7 @@ namespace MenteTool
             {
                 //ファイルが見つからない場合
                 MakeSetting();
+                setSetting(tagName, value);
                 MessageBox.Show("設定ファイルが見つかりません。\n\n初期値で設定ファイルを作成しました。");
             }
         }

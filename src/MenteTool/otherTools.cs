@@ -41,6 +41,7 @@ namespace MenteTool
             {
                 MessageBox.Show("操作履歴の出力がキャンセルされました。");
             }
+            sfd.Dispose();
         }
     }
 
