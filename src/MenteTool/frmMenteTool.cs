@@ -32,9 +32,15 @@ namespace MenteTool
 
         public frmMenteTool()
         {
-            // 設定ファイルがなければ保守ツールの初期値で作成する
+            // 設定ファイルがなければ保守ツールの初期値で作成する(作成できなければ初期値で動作する)
             commonInifile ini = new commonInifile();
-            ini.MakeSetting();
+            try
+            {
+                ini.MakeSetting();
+            }
+            catch (Exception)
+            {
+            }
             lite = (ini.getSetting(Properties.Resources.tagアプリケーション種別) == Properties.Resources.valueアプリケーション種別_変換ツール);
             ini.APP_TYPE = lite;
             outPutType = ini.getSetting(Properties.Resources.tag出力ファイル形式);
