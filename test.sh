@@ -31,7 +31,7 @@ ip -n mtsrv route add default dev veth-srv
 ip -n mtcli link set lo up
 ip -n mtcli link set veth-cli up
 
-# DhcpMain holds ports 67 and 68 for the life of its process, so the form's DHCP test gets a process
-# of its own.
+# A running DhcpMain holds ports 67 and 68 until it ends, and the form's never ends, so the form's
+# DHCP test gets a process of its own.
 ip netns exec mtsrv xvfb-run -a dotnet test MenteTool.slnx --no-build --filter "Category!=FormDhcp"
 ip netns exec mtsrv xvfb-run -a dotnet test MenteTool.slnx --no-build --filter "Category=FormDhcp"
