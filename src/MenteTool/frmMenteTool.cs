@@ -283,21 +283,25 @@ namespace MenteTool
 
         private void open(Func<string, bool> work)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = "CSV|*.csv|*|*.*";
-            if (ofd.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                work(ofd.FileName);
+                ofd.Filter = "CSV|*.csv|*|*.*";
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    work(ofd.FileName);
+                }
             }
         }
 
         private void save(Func<string, bool> work)
         {
-            SaveFileDialog sfd = new SaveFileDialog();
-            sfd.Filter = "CSV|*.csv";
-            if (sfd.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog sfd = new SaveFileDialog())
             {
-                work(sfd.FileName);
+                sfd.Filter = "CSV|*.csv";
+                if (sfd.ShowDialog() == DialogResult.OK)
+                {
+                    work(sfd.FileName);
+                }
             }
         }
 
