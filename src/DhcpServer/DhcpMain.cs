@@ -161,7 +161,7 @@ namespace DhcpServer
 					}
 				}
 			} catch(Exception e){
-				throw new Exception(e.Message.ToString());
+				throw new Exception(e.Message);
 			} finally {
 				// 終了時はポートとミューテックスを解放する
 				server.Close();

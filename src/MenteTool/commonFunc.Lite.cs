@@ -117,7 +117,7 @@ namespace MenteTool
 
                     // サブアドレス帳のデータが有効な場合、出力文字列を出力ファイルに追加
                     String[] arrZenyaFlg = this.CsvToArrayList(tmpReadTmp[i]);
-                    if (arrZenyaFlg[2] == "TAN" && arrZenyaFlg[6] == global::MenteTool.Properties.Resources.value主副_Sub)
+                    if (arrZenyaFlg[2] == "TAN" && arrZenyaFlg[6] == Properties.Resources.value主副_Sub)
                     {
                         if (arrZenyaFlg[7] != String.Empty&& arrZenyaFlg[7] != null && arrZenyaFlg[8] != String.Empty && arrZenyaFlg[8] != null)
                         {
@@ -358,28 +358,28 @@ namespace MenteTool
                     }
                 }
 
-                if (outPutType == global::MenteTool.Properties.Resources.value出力ファイル形式_MFP)
+                if (outPutType == Properties.Resources.value出力ファイル形式_MFP)
                 {
-                    if (dgvワンタッチ.Rows[0].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != global::MenteTool.Properties.Resources.valueCSV_DEVCODE_CYG)
+                    if (dgvワンタッチ.Rows[0].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != Properties.Resources.valueCSV_DEVCODE_CYG)
                     {
                         throw new Exception("フォーマット不正【@VER100%MODE3なし】");
                     }
                 }
                 else
                 {
-                    if (dgvワンタッチ.Rows[0].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != global::MenteTool.Properties.Resources.valueCSV_IRemote)
+                    if (dgvワンタッチ.Rows[0].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != Properties.Resources.valueCSV_IRemote)
                     {
                         throw new Exception("フォーマット不正【@IRemoteなし】");
                     }
-                    if (dgvワンタッチ.Rows[1].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != global::MenteTool.Properties.Resources.valueCSV_KNO)
+                    if (dgvワンタッチ.Rows[1].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != Properties.Resources.valueCSV_KNO)
                     {
                         throw new Exception("フォーマット不正【@KNOなし】");
                     }
-                    if (dgvワンタッチ.Rows[2].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != global::MenteTool.Properties.Resources.valueCSV_DIAL)
+                    if (dgvワンタッチ.Rows[2].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != Properties.Resources.valueCSV_DIAL)
                     {
                         throw new Exception("フォーマット不正【@DIALなし】");
                     }
-                    if (dgvワンタッチ.Rows[dgvワンタッチ.RowCount - 1].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != global::MenteTool.Properties.Resources.valueCSV_END)
+                    if (dgvワンタッチ.Rows[dgvワンタッチ.RowCount - 1].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value.ToString() != Properties.Resources.valueCSV_END)
                     {
                         throw new Exception("フォーマット不正【@@ENDなし】");
                     }
@@ -392,13 +392,13 @@ namespace MenteTool
             {
                 // データグリッドビューをクリア
                 dgvワンタッチ.Rows.Clear();
-                throw new System.IO.FileNotFoundException(ex.Message.ToString());
+                throw new System.IO.FileNotFoundException(ex.Message);
             }
             catch (Exception ex)
             {
                 // データグリッドビューをクリア
                 dgvワンタッチ.Rows.Clear();
-                throw new Exception(ex.Message.ToString());
+                throw new Exception(ex.Message);
             }
         }
     }

@@ -119,7 +119,7 @@ namespace MenteTool
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
                     errflag = true;
-                    item2 = System.Convert.ToString(コード値.データ項目.ワンタッチ登録番号 + "：" + コード値.チェック結果.未入力);
+                    item2 = コード値.データ項目.ワンタッチ登録番号 + "：" + コード値.チェック結果.未入力;
                     item2 = MessagePre + item2;
                     sb.AppendLine(item2);
                 }
@@ -130,7 +130,7 @@ namespace MenteTool
                     if (!IsNum(item, 0, 1000))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ワンタッチ登録番号 + "：" + IsNumDetail);
+                        item2 = コード値.データ項目.ワンタッチ登録番号 + "：" + IsNumDetail;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -153,7 +153,7 @@ namespace MenteTool
                     if (item != "TAN")
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ワンタッチ種別 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.ワンタッチ種別 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -171,7 +171,7 @@ namespace MenteTool
                         if (!IsNum(text, 0, 1000))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.短縮番号 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.短縮番号 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -188,7 +188,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.相手先名 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.相手先名 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -203,14 +203,14 @@ namespace MenteTool
                         if (!IsCheckSJISCode(item, ckCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.相手先名 + "：" + IsCheckSJISCodeDetail);
+                            item2 = コード値.データ項目.相手先名 + "：" + IsCheckSJISCodeDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
                         else if (!IsStrLen(item, 1, 24))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.相手先名 + "：" + IsStrLenDetail);
+                            item2 = コード値.データ項目.相手先名 + "：" + IsStrLenDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -231,7 +231,7 @@ namespace MenteTool
                         if (!IsString(text, 12, ckCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.読み仮名 + "：" + IsStringDetail);
+                            item2 = コード値.データ項目.読み仮名 + "：" + IsStringDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -244,7 +244,7 @@ namespace MenteTool
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
                     errflag = true;
-                    item2 = System.Convert.ToString(コード値.データ項目.Main_Sub + "：" + コード値.チェック結果.未入力);
+                    item2 = コード値.データ項目.Main_Sub + "：" + コード値.チェック結果.未入力;
                     item2 = MessagePre + item2;
                     sb.AppendLine(item2);
                 }
@@ -256,7 +256,7 @@ namespace MenteTool
                     if ((mainSub && !(item == Properties.Resources.value主副_Main)) || (!mainSub && !(item == Properties.Resources.value主副_Sub)))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.Main_Sub + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.Main_Sub + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -268,7 +268,7 @@ namespace MenteTool
                 if (row.Cells[Index].Value == null || commMode == string.Empty)
                 {
                     errflag = true;
-                    item = System.Convert.ToString(コード値.データ項目.通信モード + "：" + コード値.チェック結果.未入力);
+                    item = コード値.データ項目.通信モード + "：" + コード値.チェック結果.未入力;
                     item = MessagePre + item;
                     sb.AppendLine(item);
                 }
@@ -290,7 +290,7 @@ namespace MenteTool
                         )
                     {
                         errflag = true;
-                        item = System.Convert.ToString(コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item = コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外;
                         item = MessagePre + item;
                         sb.AppendLine(item);
                     }
@@ -312,7 +312,7 @@ namespace MenteTool
                                 // 通信モードが、"mail"の場合はメモリ受信専用となり、実行モード接続済で、CFが無効の時はエラー
                                 // 通信モードが、"G3"の場合はメモリ受信専用となり、CFが無効の時はエラー
                                 errflag = true;
-                                item = System.Convert.ToString(コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外);
+                                item = コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外;
                                 item = MessagePre + item;
                                 sb.AppendLine(item);
                             }
@@ -328,7 +328,7 @@ namespace MenteTool
                             if (item == Properties.Resources.value主副_Sub && commMode == Properties.Resources.value通信モード_USB)
                             {
                                 errflag = true;
-                                item = System.Convert.ToString(コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外);
+                                item = コード値.データ項目.通信モード + "：" + コード値.チェック結果.パラメタ範囲外;
                                 item = MessagePre + item;
                                 sb.AppendLine(item);
                             }
@@ -342,7 +342,7 @@ namespace MenteTool
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
                     errflag = true;
-                    item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + コード値.チェック結果.未入力);
+                    item2 = コード値.データ項目.相手先番号 + "：" + コード値.チェック結果.未入力;
                     item2 = MessagePre + item2;
                     sb.AppendLine(item2);
                 }
@@ -352,7 +352,7 @@ namespace MenteTool
                     if (!IsString(item, 64, checkCode))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + IsStringDetail);
+                        item2 = コード値.データ項目.相手先番号 + "：" + IsStringDetail;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -363,7 +363,7 @@ namespace MenteTool
                     if (!IsString(item, 64, checkCode))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + IsStringDetail);
+                        item2 = コード値.データ項目.相手先番号 + "：" + IsStringDetail;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -375,7 +375,7 @@ namespace MenteTool
                     if (!IsString(item, 64, checkCode))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + IsStringDetail);
+                        item2 = コード値.データ項目.相手先番号 + "：" + IsStringDetail;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -388,7 +388,7 @@ namespace MenteTool
                     if (!IsString2(item, 3, checkCode))
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + IsString2Detail);
+                        item2 = コード値.データ項目.相手先番号 + "：" + IsString2Detail;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -404,7 +404,7 @@ namespace MenteTool
                         if (!IsString(item, 64, checkCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.相手先番号 + "：" + IsStringDetail);
+                            item2 = コード値.データ項目.相手先番号 + "：" + IsStringDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -424,7 +424,7 @@ namespace MenteTool
                         if (commMode != Properties.Resources.value通信モード_G3_1 && commMode != Properties.Resources.value通信モード_G3_2)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.Fコード_SUB + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.Fコード_SUB + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -434,7 +434,7 @@ namespace MenteTool
                             if (!IsString(item, 20, checkCode))
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.Fコード_SUB + "：" + IsStringDetail);
+                                item2 = コード値.データ項目.Fコード_SUB + "：" + IsStringDetail;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -452,7 +452,7 @@ namespace MenteTool
                         if (commMode != Properties.Resources.value通信モード_G3_1 && commMode != Properties.Resources.value通信モード_G3_2)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.Fコード_SID_PWD + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.Fコード_SID_PWD + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -462,7 +462,7 @@ namespace MenteTool
                             if (!IsString(item, 20, checkCode))
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.Fコード_SID_PWD + "：" + IsStringDetail);
+                                item2 = コード値.データ項目.Fコード_SID_PWD + "：" + IsStringDetail;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -480,7 +480,7 @@ namespace MenteTool
                         if (commMode != Properties.Resources.value通信モード_G3_1 && commMode != Properties.Resources.value通信モード_G3_2)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.Fコード_SEP + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.Fコード_SEP + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -490,7 +490,7 @@ namespace MenteTool
                             if (!IsString(item, 20, checkCode))
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.Fコード_SEP + "：" + IsStringDetail);
+                                item2 = コード値.データ項目.Fコード_SEP + "：" + IsStringDetail;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -509,7 +509,7 @@ namespace MenteTool
                     if (commMode == Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -519,7 +519,7 @@ namespace MenteTool
                     if (commMode != Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -528,7 +528,7 @@ namespace MenteTool
                         if (item != Properties.Resources.valueサイズ上限_A4 && item != Properties.Resources.valueサイズ上限_A3 && item != Properties.Resources.valueサイズ上限_B4)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.送信サイズ_上限 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -543,7 +543,7 @@ namespace MenteTool
                     if (commMode == Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -553,7 +553,7 @@ namespace MenteTool
                     if (commMode != Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -562,7 +562,7 @@ namespace MenteTool
                         if (item != Properties.Resources.value解像度上限_600 && item != Properties.Resources.value解像度上限_400 && item != Properties.Resources.value解像度上限_200)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.送信解像度_上限 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -577,7 +577,7 @@ namespace MenteTool
                     if (commMode == Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -587,7 +587,7 @@ namespace MenteTool
                     if (commMode != Properties.Resources.value通信モード_Mail)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -596,7 +596,7 @@ namespace MenteTool
                         if (item != Properties.Resources.value符号化方式_MH && item != Properties.Resources.value符号化方式_MR && item != Properties.Resources.value符号化方式_MMR)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.符号化方式 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -612,7 +612,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -621,7 +621,7 @@ namespace MenteTool
                         if (!IsNum(item, 1, 8))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + IsNumDetail);
+                            item2 = コード値.データ項目.ファイルパス_中継先 + "：" + IsNumDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -635,7 +635,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -645,14 +645,14 @@ namespace MenteTool
                         if (!IsCheckSJISCode(item, checkCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + IsCheckSJISCodeDetail);
+                            item2 = コード値.データ項目.ファイルパス_中継先 + "：" + IsCheckSJISCodeDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
                         else if (!IsStrLenUtf8(item, 1, 128))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + IsStrLenUtf8Detail);
+                            item2 = コード値.データ項目.ファイルパス_中継先 + "：" + IsStrLenUtf8Detail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -667,7 +667,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.ファイルパス_中継先 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -686,7 +686,7 @@ namespace MenteTool
                         {
                             // FTPはログイン名必須
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ログイン名 + "：" + コード値.チェック結果.未入力);
+                            item2 = コード値.データ項目.ログイン名 + "：" + コード値.チェック結果.未入力;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -697,7 +697,7 @@ namespace MenteTool
                         if (!IsString(item, 32, checkCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ログイン名 + "：" + IsStringDetail);
+                            item2 = コード値.データ項目.ログイン名 + "：" + IsStringDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -713,7 +713,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ログイン名 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.ログイン名 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -735,7 +735,7 @@ namespace MenteTool
                             if (row.Cells[Index].Value == null || item != Properties.Resources.valueYes)
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.ログインパスワード + "：" + コード値.チェック結果.未入力);
+                                item2 = コード値.データ項目.ログインパスワード + "：" + コード値.チェック結果.未入力;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -758,7 +758,7 @@ namespace MenteTool
                         if (!IsString(item, iMaxNum, checkCode))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ログインパスワード + "：" + IsStringDetail);
+                            item2 = コード値.データ項目.ログインパスワード + "：" + IsStringDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -774,7 +774,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ログインパスワード + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.ログインパスワード + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -791,7 +791,7 @@ namespace MenteTool
                     if (commMode == Properties.Resources.value通信モード_LANFAX || commMode == Properties.Resources.value通信モード_Scanner || commMode == Properties.Resources.value通信モード_FTP)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ポート番号 + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.ポート番号 + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -801,7 +801,7 @@ namespace MenteTool
                     if (commMode != Properties.Resources.value通信モード_LANFAX && commMode != Properties.Resources.value通信モード_Scanner && commMode != Properties.Resources.value通信モード_FTP)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ポート番号 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.ポート番号 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -810,7 +810,7 @@ namespace MenteTool
                         if (!IsNum(item, 1, 65535))
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.ポート番号 + "：" + IsNumDetail);
+                            item2 = コード値.データ項目.ポート番号 + "：" + IsNumDetail;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -826,7 +826,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -848,7 +848,7 @@ namespace MenteTool
                             item != Properties.Resources.value速度_2400bps)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -861,7 +861,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -870,7 +870,7 @@ namespace MenteTool
                         if (item != Properties.Resources.valueYes && item != Properties.Resources.valueNo)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -885,7 +885,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.速度_パッシブモード + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -901,7 +901,7 @@ namespace MenteTool
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.anonymous + "：" + コード値.チェック結果.未入力);
+                        item2 = コード値.データ項目.anonymous + "：" + コード値.チェック結果.未入力;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -910,7 +910,7 @@ namespace MenteTool
                         if (item != Properties.Resources.valueYes && item != Properties.Resources.valueNo)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.anonymous + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.anonymous + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -925,7 +925,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.anonymous + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.anonymous + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -948,7 +948,7 @@ namespace MenteTool
                         }
                         else
                         {
-                            item2 = System.Convert.ToString(コード値.データ項目.海外指定 + "：" + コード値.チェック結果.未入力);
+                            item2 = コード値.データ項目.海外指定 + "：" + コード値.チェック結果.未入力;
                         }
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
@@ -965,7 +965,7 @@ namespace MenteTool
                             }
                             else
                             {
-                                item2 = System.Convert.ToString(コード値.データ項目.海外指定 + "：" + コード値.チェック結果.パラメタ範囲外);
+                                item2 = コード値.データ項目.海外指定 + "：" + コード値.チェック結果.パラメタ範囲外;
                             }
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
@@ -981,7 +981,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.海外指定 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.海外指定 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -1001,7 +1001,7 @@ namespace MenteTool
                             if (!IsString(item, 64, checkCode))
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.SMTP認証ユーザ名 + "：" + IsStringDetail);
+                                item2 = コード値.データ項目.SMTP認証ユーザ名 + "：" + IsStringDetail;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -1017,7 +1017,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.SMTP認証ユーザ名 + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.SMTP認証ユーザ名 + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -1037,7 +1037,7 @@ namespace MenteTool
                             if (!IsString(item, 32, checkCode))
                             {
                                 errflag = true;
-                                item2 = System.Convert.ToString(コード値.データ項目.SMTP認証パスワード + "：" + IsStringDetail);
+                                item2 = コード値.データ項目.SMTP認証パスワード + "：" + IsStringDetail;
                                 item2 = MessagePre + item2;
                                 sb.AppendLine(item2);
                             }
@@ -1053,7 +1053,7 @@ namespace MenteTool
                         if (item != string.Empty)
                         {
                             errflag = true;
-                            item2 = System.Convert.ToString(コード値.データ項目.SMTP認証パスワード + "：" + コード値.チェック結果.パラメタ範囲外);
+                            item2 = コード値.データ項目.SMTP認証パスワード + "：" + コード値.チェック結果.パラメタ範囲外;
                             item2 = MessagePre + item2;
                             sb.AppendLine(item2);
                         }
@@ -1068,7 +1068,7 @@ namespace MenteTool
                     if (item != string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.ファイル形式 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.ファイル形式 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -1082,7 +1082,7 @@ namespace MenteTool
                     if (item != string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.予約済み + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.予約済み + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -1096,7 +1096,7 @@ namespace MenteTool
                     if (item != string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.サブ相手先ワンタッチ番号 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.サブ相手先ワンタッチ番号 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }
@@ -1110,7 +1110,7 @@ namespace MenteTool
                     if (item != string.Empty)
                     {
                         errflag = true;
-                        item2 = System.Convert.ToString(コード値.データ項目.カラー能力 + "：" + コード値.チェック結果.パラメタ範囲外);
+                        item2 = コード値.データ項目.カラー能力 + "：" + コード値.チェック結果.パラメタ範囲外;
                         item2 = MessagePre + item2;
                         sb.AppendLine(item2);
                     }

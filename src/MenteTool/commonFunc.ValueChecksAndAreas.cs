@@ -49,7 +49,7 @@ namespace MenteTool
                     if (T_REG_NAME.IndexOf("PSTN自局電話番号") == 0)
                     {
                         C_CHK_CODE = @"[^\x2b\x30-\x39]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString(T_DATA, 20, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 20, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -59,7 +59,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "ダイヤルイン番号")
                     {
                         C_CHK_CODE = @"[^\x30-\x39]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString(T_DATA, 20, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 20, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -75,7 +75,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString((T_DATA), 12, C_CHK_CODE))
+                        else if (!IsString(T_DATA, 12, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -85,7 +85,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "SMTP認証用ユーザ名" || T_REG_NAME == "POP3ユーザ名" || T_REG_NAME == "SMTP受信認証用ID" || T_REG_NAME.IndexOf("SMTPユーザ名") == 0)
                     {
                         C_CHK_CODE = @"[^\x20-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 64, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 64, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -95,7 +95,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "Context Name")
                     {
                         C_CHK_CODE = @"[^\x20-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 63, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 63, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -108,7 +108,7 @@ namespace MenteTool
                                    T_REG_NAME == "Write User Password(priv-password)" || T_REG_NAME == "SMTP受信認証用パスワード")
                     {
                         C_CHK_CODE = @"[^\x20-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 32, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 32, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -118,7 +118,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "Read Community Name" || T_REG_NAME == "Write Community Name")
                     {
                         C_CHK_CODE = @"[^\x20-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 15, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 15, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -128,7 +128,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "プリンタ名" || T_REG_NAME == "プリンタ設置場所" || T_REG_NAME == "プリンタ情報")
                     {
                         C_CHK_CODE = @"[^\x20-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 127, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 127, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -152,11 +152,11 @@ namespace MenteTool
                         }
                         else if (IsHankaku(T_DATA))
                         {
-                            if (!IsString((T_DATA), 40, C_CHK_CODE))
+                            if (!IsString(T_DATA, 40, C_CHK_CODE))
                             {
 
                                 string pattern = @"[^\x20]";
-                                if (!IsString3((T_DATA), 120, pattern))
+                                if (!IsString3(T_DATA, 120, pattern))
                                 {
                                     errResult = true;
                                     errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -182,9 +182,9 @@ namespace MenteTool
                         C_CHK_CODE = @"[^\x20-\x7e\uFF61-\uFF9F]";
                         // Subject is optional. When present, every character must pass the
                         // Shift_JIS check and the length must be 1 to 40.
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty))
+                        if (T_DATA != null && T_DATA != string.Empty)
                         {
-                            if (!IsCheckSJISCode((T_DATA), C_CHK_CODE))
+                            if (!IsCheckSJISCode(T_DATA, C_CHK_CODE))
                             {
                                 errResult = true;
                                 errMsg = T_REG_NAME + "：" + IsCheckSJISCodeDetail;
@@ -206,7 +206,7 @@ namespace MenteTool
                         // '<', '>', and '[', '\' and ']', while allowing '@' and '.', so one
                         // pattern serves both host names and mail addresses.
                         C_CHK_CODE = @"[^\x21\x23-\x27\x2a\x2b\x2d-\x39\x3d\x3f-\x5a\x5f-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 64, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 64, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -218,7 +218,7 @@ namespace MenteTool
                     {
                         // Domain names allow only '-', '.', digits, '@' and letters, up to 64.
                         C_CHK_CODE = @"[^\x2d\x2e\x30-\x39\x40-\x5a\x61-\x7a]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 64, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 64, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -228,7 +228,7 @@ namespace MenteTool
                     else if (T_REG_NAME.IndexOf("簡易メールアドレス") == 0)
                     {
                         C_CHK_CODE = @"[^\x2d\x2e\x30-\x39\x40-\x5a\x61-\x7a]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 64, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 64, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -238,7 +238,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "装置名")
                     {
                         C_CHK_CODE = @"[^\x21\x23-\x27\x2b\x2d\x30-\x39\x3d\x40-\x5a\x5f-\x7b\x7d\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 16, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 16, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -248,7 +248,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "NETBIOS名")
                     {
                         C_CHK_CODE = @"[^\x2d\x30-\x39\x41-\x5a]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 15, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 15, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -258,7 +258,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "プリントサービス名")
                     {
                         C_CHK_CODE = @"[^\x20-\x2e\x30-\x5b\x5d-\x60\x7b-\x7e]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString((T_DATA), 12, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString(T_DATA, 12, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -274,7 +274,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString((T_DATA), 15, C_CHK_CODE))
+                        else if (!IsString(T_DATA, 15, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsStringDetail;
@@ -291,7 +291,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString2((T_DATA), 2, C_CHK_CODE))
+                        else if (!IsString2(T_DATA, 2, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -300,7 +300,7 @@ namespace MenteTool
                     }
                     else if (T_REG_NAME == "プリント再開時刻" || T_REG_NAME == "プリント停止時刻" || T_REG_NAME == "処理開始時刻")
                     {
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !Is時分(T_DATA))
+                        if (T_DATA != null && T_DATA != string.Empty && !Is時分(T_DATA))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + Is時分Detail;
@@ -310,7 +310,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "プリント停止/再開パスワード")
                     {
                         C_CHK_CODE = @"^([0-9]{4})$";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsString2((T_DATA), 4, C_CHK_CODE))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsString2(T_DATA, 4, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -319,7 +319,7 @@ namespace MenteTool
                     }
                     else if (T_REG_NAME == "プリント可能曜日設定")
                     {
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !Isプリント可能曜日設定(T_DATA))
+                        if (T_DATA != null && T_DATA != string.Empty && !Isプリント可能曜日設定(T_DATA))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + Isプリント可能曜日設定Detail;
@@ -335,7 +335,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!(IsString2((T_DATA), 4, C_CHK_CODE)))
+                        else if (!IsString2(T_DATA, 4, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -351,7 +351,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString2((T_DATA), 10, (C_CHK_CODE)))
+                        else if (!IsString2(T_DATA, 10, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -367,7 +367,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString2((T_DATA), 4, C_CHK_CODE))
+                        else if (!IsString2(T_DATA, 4, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -394,7 +394,7 @@ namespace MenteTool
                     else if (T_REG_NAME == "ゲートウェイ" || T_REG_NAME == "プライマリDNSサーバアドレス" || T_REG_NAME == "セカンダリDNSサーバアドレス" ||
                                     T_REG_NAME == "サードDNSサーバアドレス" || T_REG_NAME.IndexOf("SMTP受信認証例外") == 0)
                     {
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !IsIpAddress((T_DATA)))
+                        if (T_DATA != null && T_DATA != string.Empty && !IsIpAddress(T_DATA))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsIpAddressDetail;
@@ -412,7 +412,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsString2((T_DATA), 4, C_CHK_CODE))
+                        else if (!IsString2(T_DATA, 4, C_CHK_CODE))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsString2Detail;
@@ -431,7 +431,7 @@ namespace MenteTool
                             errMsg = T_REG_NAME + "：" + コード値.チェック結果.未入力.ToString();
                             sb.AppendLine(errMsg);
                         }
-                        else if (!IsNum((T_DATA), 1, 65535))
+                        else if (!IsNum(T_DATA, 1, 65535))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsNumDetail;
@@ -443,15 +443,15 @@ namespace MenteTool
                         // Unlike Subject, the allowed single-byte set here includes CR and LF, so
                         // the text may span lines, up to 256.
                         C_CHK_CODE = @"[^\x20-\x7e\x0a\x0d\uFF61-\uFF9F]";
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty))
+                        if (T_DATA != null && T_DATA != string.Empty)
                         {
-                            if (!IsCheckSJISCode((T_DATA), C_CHK_CODE))
+                            if (!IsCheckSJISCode(T_DATA, C_CHK_CODE))
                             {
                                 errResult = true;
                                 errMsg = T_REG_NAME + "：" + IsCheckSJISCodeDetail;
                                 sb.AppendLine(errMsg);
                             }
-                            else if (!IsStrLen((T_DATA), 1, 256))
+                            else if (!IsStrLen(T_DATA, 1, 256))
                             {
                                 errResult = true;
                                 errMsg = T_REG_NAME + "：" + IsStrLenDetail;
@@ -461,7 +461,7 @@ namespace MenteTool
                     }
                     else if (T_REG_NAME == "サマータイム開始時刻" || T_REG_NAME == "サマータイム終了時刻")
                     {
-                        if (!(T_DATA == null) && !T_DATA.Equals(string.Empty) && !Isサマータイム(T_DATA))
+                        if (T_DATA != null && T_DATA != string.Empty && !Isサマータイム(T_DATA))
                         {
                             errResult = true;
                             errMsg = T_REG_NAME + "：" + IsサマータイムDetail;

@@ -336,11 +336,11 @@ namespace MenteTool
             {
                 // Rethrowing keeps only the message, so the stack trace and any inner exception
                 // are lost. Callers can still catch FileNotFoundException separately.
-                throw new System.IO.FileNotFoundException(e.Message.ToString());
+                throw new System.IO.FileNotFoundException(e.Message);
             }
             catch (System.Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
         }
 
@@ -452,11 +452,11 @@ namespace MenteTool
             
             catch (System.IO.FileNotFoundException e)
             {
-                throw new System.IO.FileNotFoundException(e.Message.ToString());
+                throw new System.IO.FileNotFoundException(e.Message);
             }
             catch (System.Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
         }
 
@@ -541,7 +541,7 @@ namespace MenteTool
 
             catch (System.Exception e)
             {
-                throw new System.Exception(e.Message.ToString());
+                throw new System.Exception(e.Message);
             }
         }
         

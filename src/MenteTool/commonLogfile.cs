@@ -53,7 +53,7 @@ namespace MenteTool
             }
             catch (Exception e)
             {
-                throw new Exception( e.Message.ToString() );
+                throw new Exception( e.Message );
             }
         }
 
@@ -175,7 +175,7 @@ namespace MenteTool
             }
             catch (Exception e1)
             {
-                throw new Exception(e1.Message.ToString());
+                throw new Exception(e1.Message);
             }
         }
 
@@ -193,7 +193,7 @@ namespace MenteTool
             }
             catch (Exception e1)
             {
-                throw new Exception(e1.Message.ToString());
+                throw new Exception(e1.Message);
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace MenteTool
             }
             catch (Exception e1)
             {
-                throw new Exception(e1.Message.ToString());
+                throw new Exception(e1.Message);
             }
         }
         private void addLog_sub(
@@ -241,7 +241,7 @@ namespace MenteTool
             }
             catch (Exception e1)
             {
-                throw new Exception(e1.Message.ToString());
+                throw new Exception(e1.Message);
             }
         }
 

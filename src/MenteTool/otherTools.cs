@@ -86,7 +86,7 @@ namespace MenteTool
                     // The backup folder is cleared only in the full tool; Lite never touches it.
                     if (!mainform.isMenteToolLite())
                     {
-                        String strBackupFolder = ini.getSetting(global::MenteTool.Properties.Resources.tagバックアップデータ保管フォルダ);
+                        String strBackupFolder = ini.getSetting(Properties.Resources.tagバックアップデータ保管フォルダ);
                         if (System.IO.Directory.Exists(strBackupFolder))
                         {
                             // Each folder is deleted recursively and then recreated empty, so
@@ -96,7 +96,7 @@ namespace MenteTool
                             System.IO.Directory.CreateDirectory(strBackupFolder);
                         }
                     }
-                    String strUserFolder = ini.getSetting(global::MenteTool.Properties.Resources.tagユーザデータ保管フォルダ);
+                    String strUserFolder = ini.getSetting(Properties.Resources.tagユーザデータ保管フォルダ);
                     if (System.IO.Directory.Exists(strUserFolder))
                     {
                         System.IO.Directory.Delete(strUserFolder, true);
@@ -107,7 +107,7 @@ namespace MenteTool
                     {
                         // The temporary folder comes from application settings, not the ini file,
                         // and is cleared only in the full tool.
-                        String strTempFolder = global::MenteTool.Properties.Settings.Default.通信用テンポラリフォルダ;
+                        String strTempFolder = Properties.Settings.Default.通信用テンポラリフォルダ;
                         if (System.IO.Directory.Exists(strTempFolder))
                         {
                             System.IO.Directory.Delete(strTempFolder, true);
