@@ -1169,9 +1169,6 @@ namespace MenteTool
         /// <param name="val">初期値</param>
         public string InitValueSet_UESR(string tag, string val)
         {
-            // The encoding object is created but nothing in this method reads it.
-            Encoding sjisEnc = Encoding.GetEncoding("UTF-8");
-
             // Tags are matched by their exact display text, including full-width brackets.
             // Renaming a column label stops its normalisation without any error.
             switch (tag)

@@ -331,8 +331,6 @@ namespace MenteTool
         /// <returns></returns>
         public bool Checkカウンタ(DataGridView data)
         {
-            Encoding gb = Encoding.GetEncoding("UTF-8");
-
             try
             {
                 bool isOK = true;
@@ -396,8 +394,6 @@ namespace MenteTool
         /// <returns></returns>
         public bool Checkソフトスイッチ(DataGridView data)
         {
-            Encoding gb = Encoding.GetEncoding("UTF-8");
-
             try
             {
                 bool isOK = true;
@@ -451,8 +447,6 @@ namespace MenteTool
         /// <returns></returns>
         public bool Checkユーザ登録データ(DataGridView data)
         {
-            Encoding gb = Encoding.GetEncoding("UTF-8");
-
             try
             {
                 bool isOK = true;

@@ -331,24 +331,18 @@ namespace MenteTool
         /// <param name="dgvワンタッチ"></param>
         public void CheckCSVFormat(String inFilePath, String outPutType, DataGridView dgvワンタッチ)
         {
-            System.Text.Encoding enc = System.Text.Encoding.GetEncoding("UTF-8");
             Int32 rowCounter = 0;
             try
             {
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(inFilePath))
                 {
                     string TextLine; // 読み込む１行分の文字列を格納する変数
-                    ulong intCounterMax = 0;
                     while (sr.Peek() != -1)
                     {
                         TextLine = sr.ReadLine(); // １行読み込む
                         if (TextLine != null && TextLine != String.Empty)
                         {
-                            intCounterMax++;
                             String[] arrZenyaFlg = this.CsvToArrayList(TextLine);
-                            // １列目の文字をバイト配列化
-                            byte[] array1 = enc.GetBytes(arrZenyaFlg[0]);
-
                             // １列目の値をデータグリッドビューに設定する
                             dgvワンタッチ.Rows.Add();
                             dgvワンタッチ.Rows[rowCounter].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value = arrZenyaFlg[(int)コード値.データ項目.ワンタッチ登録番号];

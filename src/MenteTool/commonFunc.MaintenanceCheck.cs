@@ -10,9 +10,6 @@ namespace MenteTool
 		/// <param name="data">チェックする保守情報の格納されたdataGridView</param>
 		/// <returns>チェックOKならtrue,ダメならfalse</returns>
 		public bool Check保守情報(System.Windows.Forms.DataGridView data) {
-			// The returned encoding is not used later in this method.
-			var enc = System.Text.Encoding.GetEncoding("UTF-8");//指定したコードページに対するEncodingオブジェクトを返す
-
 			try {
 
 				// 保守情報(SP)のチェック

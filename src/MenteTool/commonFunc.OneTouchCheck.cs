@@ -166,9 +166,7 @@ namespace MenteTool
                 {
                     if (item != string.Empty)
                     {
-                        var text = (string)row.Cells[Index].Value;
-
-                        if (!IsNum(text, 0, 1000))
+                        if (!IsNum(item, 0, 1000))
                         {
                             errflag = true;
                             item2 = コード値.データ項目.短縮番号 + "：" + コード値.チェック結果.パラメタ範囲外;
@@ -224,11 +222,10 @@ namespace MenteTool
                 {
                     if (item != string.Empty)
                     {
-                        string text = (string)row.Cells[Index].Value;
                         // The reading may contain printable ASCII and half-width katakana, up to
                         // 12 characters. It is checked only for main rows.
                         const string ckCode = @"[^\x20-\x7e\uFF61-\uFF9F]";
-                        if (!IsString(text, 12, ckCode))
+                        if (!IsString(item, 12, ckCode))
                         {
                             errflag = true;
                             item2 = コード値.データ項目.読み仮名 + "：" + IsStringDetail;

@@ -18,7 +18,6 @@ namespace MenteTool
         {
             System.Text.StringBuilder error = new System.Text.StringBuilder();
             bool isError = false;
-            commonFunc cf = new commonFunc();
             try
             {
                 // Only the second cell is checked. The first cell of the row is ignored here.

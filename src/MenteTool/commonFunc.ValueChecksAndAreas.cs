@@ -717,7 +717,7 @@ namespace MenteTool
             // The byte count in Shift_JIS picks the form. Five bytes or fewer is the numeric "M/D"
             // form, for example "12/31". Anything longer is the "N月 第k曜" form, where each kanji
             // counts as two bytes.
-            System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("Shift_JIS"); int length = sjisEnc.GetByteCount(chkStr);
+            int length = sjis.GetByteCount(chkStr);
             if (length <= 5)
             {
                 string[] MD = chkStr.Split('/');
@@ -798,7 +798,7 @@ namespace MenteTool
                 // when no character falls outside the allowed set.
                 if (!IsString(oneByte, 1, chkHankakuParam))
                 {
-                    byte[] sjisBytes = System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes(oneByte);
+                    byte[] sjisBytes = sjis.GetBytes(oneByte);
                     // A unit that encodes to one byte but is not in the allowed single-byte set is
                     // rejected here, as is one that encodes to more than two bytes.
                     if (sjisBytes.Length != 2)
