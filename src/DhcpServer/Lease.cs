@@ -59,11 +59,11 @@ namespace DhcpServer
             UInt32 ed_ip = edIp.AddrV4;
             // Caps the table at 2048 slots whatever the range. For example, x.x.x.1 to x.x.x.10
             // gives 10 slots. If the end is below the start, the table stays empty.
-            int Cunt = 2048;
+            int count = 2048;
 
             // The count also ends the loop if n wraps past the maximum address when the end is
             // 255.255.255.255.
-            for (UInt32 n = st_ip; (n <= ed_ip) && (Cunt > 0); Cunt--, n++)
+            for (UInt32 n = st_ip; (n <= ed_ip) && (count > 0); count--, n++)
             {
                 Ip ipn = new Ip(n);
                 LeaseInfo.Add(new OneLease(ipn));
@@ -72,10 +72,9 @@ namespace DhcpServer
         /// <summary>
         /// リース情報を更新する
         /// </summary>
-        public void Dispose()
+        public void Refresh()
         {
-            // Despite its name, this releases nothing. It only clears reservations that have
-            // expired.
+            // Clears reservations that have expired.
             for (int i = 0; i < LeaseInfo.Count; i++)
             {
                 LeaseInfo[i].Refresh();

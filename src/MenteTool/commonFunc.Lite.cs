@@ -68,31 +68,31 @@ namespace MenteTool
             try
             {
                 String TextLine;
-                String[] readTmp = new String[1001];
-                String[] tmpReadTmp = new String[1001];
-                uint tmpWtCount = 0;
+                String[] mainLines = new String[1001];
+                String[] subLines = new String[1001];
+                uint lineCount = 0;
 
                 // 短縮/ワンタッチデータを格納しているファイルを読み込む
                 using (System.IO.StreamReader srDIAL = new System.IO.StreamReader(inFilePath))
                 {
                     while ((TextLine = srDIAL.ReadLine()) != null)
                     {
-                        String[] arrZenyaFlg = this.CsvToArrayList(TextLine);
+                        String[] arrFields = this.CsvToArrayList(TextLine);
                         // マッチした時（短縮番号／プログラム番号）
-                        if (IsNum(arrZenyaFlg[0], 0, 1000))
+                        if (IsNum(arrFields[0], 0, 1000))
                         {
 #if DEBUG
-                            System.Diagnostics.Debug.WriteLine("intRnoh:" + arrZenyaFlg[0]);
+                            System.Diagnostics.Debug.WriteLine("intRnoh:" + arrFields[0]);
 #endif
-                            if (tmpWtCount < 1001)
+                            if (lineCount < 1001)
                             {
-                                readTmp[tmpWtCount] = TextLine;
+                                mainLines[lineCount] = TextLine;
                             }
-                            else if (tmpWtCount < 2002)
+                            else if (lineCount < 2002)
                             {
-                                tmpReadTmp[tmpWtCount - 1001] = TextLine;
+                                subLines[lineCount - 1001] = TextLine;
                             }
-                            tmpWtCount++;
+                            lineCount++;
                         }
                     }
                 }
@@ -113,15 +113,15 @@ namespace MenteTool
                 for (int i = 0; i < 1001; i++)
                 {
                     // 作成するファイルにメインアドレス帳の出力文字列追加
-                    TextTmp.AppendLine(readTmp[i]);
+                    TextTmp.AppendLine(mainLines[i]);
 
                     // サブアドレス帳のデータが有効な場合、出力文字列を出力ファイルに追加
-                    String[] arrZenyaFlg = this.CsvToArrayList(tmpReadTmp[i]);
-                    if (arrZenyaFlg[2] == "TAN" && arrZenyaFlg[6] == Properties.Resources.value主副_Sub)
+                    String[] arrFields = this.CsvToArrayList(subLines[i]);
+                    if (arrFields[2] == "TAN" && arrFields[6] == Properties.Resources.value主副_Sub)
                     {
-                        if (arrZenyaFlg[7] != String.Empty&& arrZenyaFlg[7] != null && arrZenyaFlg[8] != String.Empty && arrZenyaFlg[8] != null)
+                        if (arrFields[7] != String.Empty&& arrFields[7] != null && arrFields[8] != String.Empty && arrFields[8] != null)
                         {
-                            TextTmp.AppendLine(tmpReadTmp[i]);
+                            TextTmp.AppendLine(subLines[i]);
                         }
                     }
                 }
@@ -342,10 +342,10 @@ namespace MenteTool
                         TextLine = sr.ReadLine(); // １行読み込む
                         if (TextLine != null && TextLine != String.Empty)
                         {
-                            String[] arrZenyaFlg = this.CsvToArrayList(TextLine);
+                            String[] arrFields = this.CsvToArrayList(TextLine);
                             // １列目の値をデータグリッドビューに設定する
                             dgvワンタッチ.Rows.Add();
-                            dgvワンタッチ.Rows[rowCounter].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value = arrZenyaFlg[(int)コード値.データ項目.ワンタッチ登録番号];
+                            dgvワンタッチ.Rows[rowCounter].Cells[(int)コード値.dgvワンタッチ項目.インデックス番号].Value = arrFields[(int)コード値.データ項目.ワンタッチ登録番号];
 
                             rowCounter++;
                         }

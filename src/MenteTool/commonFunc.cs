@@ -554,47 +554,46 @@ namespace MenteTool
         {
             try
             {
-                int top = 0;
-                int left = 0;
+                int height = 0;
+                int width = 0;
                 //Min
-                int tmpTop = data.Rows.Count;
-                int tmpLeft = 0;
+                int minTop = data.Rows.Count;
+                int minLeft = data.ColumnCount;
                 //Max
                 int maxTop = 0;
-                int maxLeft = data.ColumnCount;
+                int maxLeft = 0;
 
                 int selectedCellCount = 0;
 
                 // This tracks the smallest and largest row and column among the selected cells.
-                // Despite their names, maxLeft holds the smallest column and tmpLeft the largest.
                 foreach (DataGridViewCell cell in data.SelectedCells)
                 {
-                    if (cell.RowIndex < tmpTop)
+                    if (cell.RowIndex < minTop)
                     {
-                        tmpTop = cell.RowIndex;
+                        minTop = cell.RowIndex;
                     }
                     if (cell.RowIndex > maxTop)
                     {
                         maxTop = cell.RowIndex;
                     }
-                    if (cell.ColumnIndex < maxLeft)
+                    if (cell.ColumnIndex < minLeft)
+                    {
+                        minLeft = cell.ColumnIndex;
+                    }
+                    if (cell.ColumnIndex > maxLeft)
                     {
                         maxLeft = cell.ColumnIndex;
-                    }
-                    if (cell.ColumnIndex > tmpLeft)
-                    {
-                        tmpLeft = cell.ColumnIndex;
                     }
 
                     selectedCellCount++;
                 }
 
-                top = maxTop - tmpTop + 1;
-                left = tmpLeft - maxLeft + 1;
+                height = maxTop - minTop + 1;
+                width = maxLeft - minLeft + 1;
 
                 // The selection is a full rectangle only if the cell count equals height × width.
                 // For example, rows 2 to 4 and columns 1 to 2 need 6 cells.
-                if (selectedCellCount == top * left)
+                if (selectedCellCount == height * width)
                 {
                     return true;
                 }
