@@ -79,10 +79,10 @@ namespace MenteTool
                     {
                         String[] arrFields = this.CsvToArrayList(TextLine);
                         // マッチした時（短縮番号／プログラム番号）
-                        if (IsNum(arrFields[0], 0, 1000))
+                        if (IsNum(arrFields[(int)コード値.データ項目.ワンタッチ登録番号], 0, 1000))
                         {
 #if DEBUG
-                            System.Diagnostics.Debug.WriteLine("intRnoh:" + arrFields[0]);
+                            System.Diagnostics.Debug.WriteLine("intRnoh:" + arrFields[(int)コード値.データ項目.ワンタッチ登録番号]);
 #endif
                             if (lineCount < 1001)
                             {
@@ -117,9 +117,9 @@ namespace MenteTool
 
                     // サブアドレス帳のデータが有効な場合、出力文字列を出力ファイルに追加
                     String[] arrFields = this.CsvToArrayList(subLines[i]);
-                    if (arrFields[2] == "TAN" && arrFields[6] == Properties.Resources.value主副_Sub)
+                    if (arrFields[(int)コード値.データ項目.ワンタッチ種別] == "TAN" && arrFields[(int)コード値.データ項目.Main_Sub] == Properties.Resources.value主副_Sub)
                     {
-                        if (arrFields[7] != String.Empty&& arrFields[7] != null && arrFields[8] != String.Empty && arrFields[8] != null)
+                        if (arrFields[(int)コード値.データ項目.相手先番号] != String.Empty&& arrFields[(int)コード値.データ項目.相手先番号] != null && arrFields[(int)コード値.データ項目.通信モード] != String.Empty && arrFields[(int)コード値.データ項目.通信モード] != null)
                         {
                             TextTmp.AppendLine(subLines[i]);
                         }

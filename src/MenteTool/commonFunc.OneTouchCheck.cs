@@ -59,13 +59,13 @@ namespace MenteTool
                     string RowCommMode = string.Empty;
                     string RowAddrNo = string.Empty;
 
-                    Index = 2;
+                    Index = (int)コード値.データ項目.ワンタッチ種別;
                     item = (string)row.Cells[Index].Value;
 
                     if (row.Cells[Index].Value != null && item != string.Empty)
                     {
-                        RowOneTuchNo = (string)row.Cells[0].Value;
-                        RowAddrNo = (string)row.Cells[7].Value;
+                        RowOneTuchNo = (string)row.Cells[(int)コード値.データ項目.ワンタッチ登録番号].Value;
+                        RowAddrNo = (string)row.Cells[(int)コード値.データ項目.相手先番号].Value;
 
                         if ((RowOneTuchNo != null && RowOneTuchNo != string.Empty) && (RowAddrNo != null && RowAddrNo != string.Empty))
                         {
@@ -73,17 +73,17 @@ namespace MenteTool
                             // for example, sub row 1500 is compared with main row 499. The sub
                             // block of the grid must therefore sit 1001 rows after the main block,
                             // and rowNo must be at least 1001 for this lookup to reach a row.
-                            if (data.Rows[rowNo - 1001].Cells[0].Value != null)
+                            if (data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.ワンタッチ登録番号].Value != null)
                             {
-                                CheckOneTuchNo = data.Rows[rowNo - 1001].Cells[0].Value.ToString();
+                                CheckOneTuchNo = data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.ワンタッチ登録番号].Value.ToString();
                             }
-                            if (data.Rows[rowNo - 1001].Cells[8].Value != null)
+                            if (data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.通信モード].Value != null)
                             {
-                                RowCommMode = data.Rows[rowNo - 1001].Cells[8].Value.ToString();
+                                RowCommMode = data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.通信モード].Value.ToString();
                             }
-                            if (data.Rows[rowNo - 1001].Cells[7].Value != null)
+                            if (data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.相手先番号].Value != null)
                             {
-                                CheckAddrNo = data.Rows[rowNo - 1001].Cells[7].Value.ToString();
+                                CheckAddrNo = data.Rows[rowNo - 1001].Cells[(int)コード値.データ項目.相手先番号].Value.ToString();
                             }
 
                             // The missing-main message applies only when the paired row carries
@@ -114,7 +114,7 @@ namespace MenteTool
 
                 // 必須、置換文字、範囲、半角
                 // ワンタッチ番号
-                Index = 0;
+                Index = (int)コード値.データ項目.ワンタッチ登録番号;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -137,7 +137,7 @@ namespace MenteTool
                 }
 
                 // 種別
-                Index = 2;
+                Index = (int)コード値.データ項目.ワンタッチ種別;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -160,7 +160,7 @@ namespace MenteTool
                 }
 
                 // 短縮番号
-                Index = 3;
+                Index = (int)コード値.データ項目.短縮番号;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -177,7 +177,7 @@ namespace MenteTool
                 }
 
                 // 相手先名
-                Index = 4;
+                Index = (int)コード値.データ項目.相手先名;
                 item = (string)row.Cells[Index].Value;
                 // A name is required on main rows only. Sub rows skip both the required check and
                 // the content check.
@@ -216,7 +216,7 @@ namespace MenteTool
                 }
 
                 // 読み仮名
-                Index = 5;
+                Index = (int)コード値.データ項目.読み仮名;
                 item = (string)row.Cells[Index].Value;
                 if (mainSub && row.Cells[Index].Value != null)
                 {
@@ -236,7 +236,7 @@ namespace MenteTool
                 }
 
                 // Main_Sub
-                Index = 6;
+                Index = (int)コード値.データ項目.Main_Sub;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -260,7 +260,7 @@ namespace MenteTool
                 }
 
                 // 通信モード
-                Index = 8;
+                Index = (int)コード値.データ項目.通信モード;
                 commMode = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || commMode == string.Empty)
                 {
@@ -315,7 +315,7 @@ namespace MenteTool
                             }
                         }
 
-                        Index = 6;
+                        Index = (int)コード値.データ項目.Main_Sub;
                         item = (string)row.Cells[Index].Value;
                         // The main/sub cell is read again here because item was overwritten by the
                         // messages above. USB is refused for a sub row. The earlier pairing check
@@ -334,7 +334,7 @@ namespace MenteTool
                 }
 
                 // 相手先番号
-                Index = 7;
+                Index = (int)コード値.データ項目.相手先番号;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -410,7 +410,7 @@ namespace MenteTool
 
 
                 // Fコード_SUB
-                Index = 9;
+                Index = (int)コード値.データ項目.Fコード_SUB;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -440,7 +440,7 @@ namespace MenteTool
                 }
 
                 // Fコード_SID/PWD
-                Index = 10;
+                Index = (int)コード値.データ項目.Fコード_SID_PWD;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -468,7 +468,7 @@ namespace MenteTool
                 }
 
                 // Fコード_SEP
-                Index = 11;
+                Index = (int)コード値.データ項目.Fコード_SEP;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -496,7 +496,7 @@ namespace MenteTool
                 }
 
                 // 送信サイズ_上限
-                Index = 12;
+                Index = (int)コード値.データ項目.送信サイズ_上限;
                 item = (string)row.Cells[Index].Value;
                 // Size limit, resolution limit and encoding are required for mail mode and
                 // forbidden for every other mode. Each of the three blocks keeps this same
@@ -533,7 +533,7 @@ namespace MenteTool
                 }
 
                 // 送信解像度_上限
-                Index = 13;
+                Index = (int)コード値.データ項目.送信解像度_上限;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -567,7 +567,7 @@ namespace MenteTool
                 }
 
                 // 符号化方式
-                Index = 14;
+                Index = (int)コード値.データ項目.符号化方式;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -604,7 +604,7 @@ namespace MenteTool
                 if (commMode == Properties.Resources.value通信モード_IPRelay)
                 {
                     // IPRelay
-                    Index = 16;
+                    Index = (int)コード値.データ項目.ファイルパス_中継先;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -627,7 +627,7 @@ namespace MenteTool
                 else if (commMode == Properties.Resources.value通信モード_FTP || commMode == Properties.Resources.value通信モード_SMB)
                 {
                     // FTP or SMB
-                    Index = 16;
+                    Index = (int)コード値.データ項目.ファイルパス_中継先;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -657,7 +657,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 16;
+                    Index = (int)コード値.データ項目.ファイルパス_中継先;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -674,7 +674,7 @@ namespace MenteTool
                 // ログイン名
                 if (commMode == Properties.Resources.value通信モード_FTP || commMode == Properties.Resources.value通信モード_SMB)
                 {
-                    Index = 17;
+                    Index = (int)コード値.データ項目.ログイン名;
                     item = (string)row.Cells[Index].Value;
                     // An empty login name is accepted for SMB. Only FTP requires one.
                     if (row.Cells[Index].Value == null || item == string.Empty)
@@ -703,7 +703,7 @@ namespace MenteTool
                 else
                 {
                     // モードがFTP、SMB以外の時は入力不可
-                    Index = 17;
+                    Index = (int)コード値.データ項目.ログイン名;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -720,14 +720,14 @@ namespace MenteTool
                 // ログインパスワード
                 if (commMode == Properties.Resources.value通信モード_FTP | commMode == Properties.Resources.value通信モード_SMB)
                 {
-                    Index = 18;
+                    Index = (int)コード値.データ項目.ログインパスワード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
                         if (commMode == Properties.Resources.value通信モード_FTP)
                         {
                             // FTPはanonymous=YESの場合、必須にならない
-                            Index = 21;
+                            Index = (int)コード値.データ項目.anonymous;
                             item = (string)row.Cells[Index].Value;
                             if (row.Cells[Index].Value == null || item != Properties.Resources.valueYes)
                             {
@@ -764,7 +764,7 @@ namespace MenteTool
                 else
                 {
                     // FTP、SMB以外は入力があればエラー
-                    Index = 18;
+                    Index = (int)コード値.データ項目.ログインパスワード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -779,7 +779,7 @@ namespace MenteTool
                 }
 
                 // ポート番号
-                Index = 19;
+                Index = (int)コード値.データ項目.ポート番号;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value == null || item == string.Empty)
                 {
@@ -818,7 +818,7 @@ namespace MenteTool
                 // 速度_パッシブモード
                 if (commMode == Properties.Resources.value通信モード_G3_1 || commMode == Properties.Resources.value通信モード_G3_2)
                 {
-                    Index = 20;
+                    Index = (int)コード値.データ項目.速度_パッシブモード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -853,7 +853,7 @@ namespace MenteTool
                 }
                 else if (commMode == Properties.Resources.value通信モード_FTP)
                 {
-                    Index = 20;
+                    Index = (int)コード値.データ項目.速度_パッシブモード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -875,7 +875,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 20;
+                    Index = (int)コード値.データ項目.速度_パッシブモード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -893,7 +893,7 @@ namespace MenteTool
                 // エラーチェック
                 if (commMode == Properties.Resources.value通信モード_FTP)
                 {
-                    Index = 21;
+                    Index = (int)コード値.データ項目.anonymous;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -915,7 +915,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 21;
+                    Index = (int)コード値.データ項目.anonymous;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -933,7 +933,7 @@ namespace MenteTool
                 // FTPの場合はプロキシ有無指定としてエラー表示
                 if (commMode == Properties.Resources.value通信モード_G3_1 || commMode == Properties.Resources.value通信モード_G3_2 || commMode == Properties.Resources.value通信モード_FTP)
                 {
-                    Index = 23;
+                    Index = (int)コード値.データ項目.海外指定;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value == null || item == string.Empty)
                     {
@@ -971,7 +971,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 23;
+                    Index = (int)コード値.データ項目.海外指定;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -988,7 +988,7 @@ namespace MenteTool
                 // SMTP認証ユーザ名
                 if (commMode == Properties.Resources.value通信モード_LANFAX)
                 {
-                    Index = 24;
+                    Index = (int)コード値.データ項目.SMTP認証ユーザ名;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -1007,7 +1007,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 24;
+                    Index = (int)コード値.データ項目.SMTP認証ユーザ名;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -1024,7 +1024,7 @@ namespace MenteTool
                 // SMTP認証パスワード
                 if (commMode == Properties.Resources.value通信モード_LANFAX)
                 {
-                    Index = 25;
+                    Index = (int)コード値.データ項目.SMTP認証パスワード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -1043,7 +1043,7 @@ namespace MenteTool
                 }
                 else
                 {
-                    Index = 25;
+                    Index = (int)コード値.データ項目.SMTP認証パスワード;
                     item = (string)row.Cells[Index].Value;
                     if (row.Cells[Index].Value != null)
                     {
@@ -1058,7 +1058,7 @@ namespace MenteTool
                 }
 
                 // ファイル形式
-                Index = 15;
+                Index = (int)コード値.データ項目.ファイル形式;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -1072,7 +1072,7 @@ namespace MenteTool
                 }
 
                 // 予約済み
-                Index = 22;
+                Index = (int)コード値.データ項目.予約済み;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -1086,7 +1086,7 @@ namespace MenteTool
                 }
 
                 // サブ相手先ワンタッチ番号
-                Index = 26;
+                Index = (int)コード値.データ項目.サブ相手先ワンタッチ番号;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {
@@ -1100,7 +1100,7 @@ namespace MenteTool
                 }
 
                 // カラー能力
-                Index = 27;
+                Index = (int)コード値.データ項目.カラー能力;
                 item = (string)row.Cells[Index].Value;
                 if (row.Cells[Index].Value != null)
                 {

@@ -21,7 +21,7 @@ namespace MenteTool
             try
             {
                 // Only the second cell is checked. The first cell of the row is ignored here.
-                int colNum = 1;  // セルの位置　文書名
+                int colNum = (int)コード値.dgvインデックス項目.インデックス名;  // セルの位置　文書名
 
                 //Indexのチェックは、第二項目の文字列を取得し、SJISコードと文字列の長さをチェックする。
                 string val2 = (string)row.Cells[colNum].Value;

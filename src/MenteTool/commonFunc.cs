@@ -30,7 +30,7 @@ namespace MenteTool
                 for (int i = 0; i < 1001; i++)
                 {
                     dgv全データ.Rows.Add();
-                    this.setDataGridViewCell(dgv全データ, i, 0, i.ToString());
+                    this.setDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ登録番号, i.ToString());
                 }
                 //主および副ファイルをダイヤルリストとして格納
                 for (int i = 0; i < 1001; i++)
@@ -38,7 +38,7 @@ namespace MenteTool
                     // Column 0 restarts at 0 for the sub block, so column 0 is the same for row n
                     // and row n + 1001. Only the row position tells main and sub apart.
                     dgv全データ.Rows.Add();
-                    this.setDataGridViewCell(dgv全データ, i + 1001, 0, i.ToString());
+                    this.setDataGridViewCell(dgv全データ, i + 1001, (int)コード値.データ項目.ワンタッチ登録番号, i.ToString());
                 }
 
                 //ファイルを一行ずつ読み込む
@@ -87,16 +87,16 @@ namespace MenteTool
                                 else
                                 {
                                     //カンマの数に応じて格納
-                                    int targetField = 0;
+                                    int targetField = (int)コード値.データ項目.ワンタッチ登録番号;
                                     // Only system codes from 0 to 1000 are accepted. Int32.Parse
                                     // below relies on this check, and so does the row index
                                     // staying inside each block of 1001 rows.
                                     if (func.IsNum(stArrayData[targetField], 0, 1000))
                                     {
-                                        int targetField2 = 1;
+                                        int targetField2 = (int)コード値.データ項目.インデックス名;
                                         String valueField2 = stArrayData[targetField2];
 
-                                        targetField = 2;
+                                        targetField = (int)コード値.データ項目.ワンタッチ種別;
                                         String typeField = stArrayData[targetField];
 
                                         // Because && binds tighter than ||, this reads as "TAN, or
@@ -106,20 +106,20 @@ namespace MenteTool
                                             (typeField == null || typeField == String.Empty) &&
                                             (valueField2 != null && valueField2 != String.Empty))
                                         {
-                                            targetField = 6;
+                                            targetField = (int)コード値.データ項目.Main_Sub;
                                             string valueField = stArrayData[targetField];
                                             int j;
 
                                             if (valueField == Properties.Resources.value主副_Main)
                                             {
-                                                j = Int32.Parse(stArrayData[0]);
+                                                j = Int32.Parse(stArrayData[(int)コード値.データ項目.ワンタッチ登録番号]);
                                             }
                                             else if (valueField == Properties.Resources.value主副_Sub)
                                             {
                                                 // Sub rows sit after the 1001 main rows, so a sub
                                                 // entry for number n lands in row n + 1001; for
                                                 // example, sub 5 goes to row 1006.
-                                                j = Int32.Parse(stArrayData[0]) + 1001;
+                                                j = Int32.Parse(stArrayData[(int)コード値.データ項目.ワンタッチ登録番号]) + 1001;
                                             }
                                             else
                                             {
@@ -133,8 +133,8 @@ namespace MenteTool
                                                 }
                                                 else
                                                 {
-                                                    targetField = 1;
-                                                    j = Int32.Parse(stArrayData[0]);
+                                                    targetField = (int)コード値.データ項目.インデックス名;
+                                                    j = Int32.Parse(stArrayData[(int)コード値.データ項目.ワンタッチ登録番号]);
 
                                                     // A row with no Main/Sub marker goes to the main
                                                     // slot first; if that slot already holds a column 1
@@ -143,7 +143,7 @@ namespace MenteTool
                                                     // rows appear in the file.
                                                     if (dgv全データ.Rows[j].Cells[targetField].Value != null && dgv全データ.Rows[j].Cells[targetField].Value.ToString() != String.Empty)
                                                     {
-                                                        j = Int32.Parse(stArrayData[0]) + 1001;
+                                                        j = Int32.Parse(stArrayData[(int)コード値.データ項目.ワンタッチ登録番号]) + 1001;
                                                     }
                                                 }
                                             }
@@ -184,7 +184,7 @@ namespace MenteTool
                 for (int i = 0; i < 67; i++)
                 {
                     dgvインデックス.Rows.Add();
-                    this.setDataGridViewCell(dgvインデックス, i, 0, i.ToString());
+                    this.setDataGridViewCell(dgvインデックス, i, (int)コード値.dgvインデックス項目.インデックス番号, i.ToString());
                     if (i != 0 && i % 2 != 0)
                     {
                         rowColor = this.rowColor2;
@@ -207,15 +207,15 @@ namespace MenteTool
                 {
                     // The index name is read here, before the pass below fills it in, so this cell
                     // only holds the index number as text.
-                    string strIndex = this.getDataGridViewCell(dgvインデックス, i / 15, 0);
+                    string strIndex = this.getDataGridViewCell(dgvインデックス, i / 15, (int)コード値.dgvインデックス項目.インデックス番号);
 
                     dgvワンタッチ.Rows.Add();
-                    this.setDataGridViewCell(dgvワンタッチ, i, 1, i.ToString());
-                    this.setDataGridViewCell(dgvワンタッチ, i, 0, strIndex);
+                    this.setDataGridViewCell(dgvワンタッチ, i, (int)コード値.dgvワンタッチ項目.ワンタッチ登録番号, i.ToString());
+                    this.setDataGridViewCell(dgvワンタッチ, i, (int)コード値.dgvワンタッチ項目.インデックス番号, strIndex);
 
                     dgvワンタッチ_SUB.Rows.Add();
-                    this.setDataGridViewCell(dgvワンタッチ_SUB, i, 1, i.ToString());
-                    this.setDataGridViewCell(dgvワンタッチ_SUB, i, 0, strIndex);
+                    this.setDataGridViewCell(dgvワンタッチ_SUB, i, (int)コード値.dgvワンタッチ_SUB項目.ワンタッチ登録番号, i.ToString());
+                    this.setDataGridViewCell(dgvワンタッチ_SUB, i, (int)コード値.dgvワンタッチ_SUB項目.インデックス番号, strIndex);
 
                     // The color is recomputed only at each multiple of 15, so one group of 15 rows
                     // shares a color. The color depends on whether i is odd: 15 gives color 2, 30
@@ -241,7 +241,7 @@ namespace MenteTool
 
                 for (int i = 0; i < dgv全データ.Rows.Count; i++)
                 {
-                    string strInd = this.getDataGridViewCell(dgv全データ, i, 0);
+                    string strInd = this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ登録番号);
                     Byte[] bytesArrayInd = enc.GetBytes(strInd);
 
                     // Bytes 64, 59 and 35 are '@', ';' and '#'. Column 0 here only ever holds a
@@ -262,14 +262,14 @@ namespace MenteTool
                         throw (new Exception("フォーマット不正"));
                     }
                     
-                    string valField = this.getDataGridViewCell(dgv全データ, i, 2);
-                    int ind = Int32.Parse(this.getDataGridViewCell(dgv全データ, i, 0));
+                    string valField = this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ種別);
+                    int ind = Int32.Parse(this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ登録番号));
 
                     // Only main rows (i < 1001) supply index names. The column 1 value of numbers
                     // 0, 15, 30 and so on becomes the name of index 0, 1, 2 and so on.
                     if (ind % 15 == 0 && i < 1001)
                     {
-                        this.setDataGridViewCell(dgvインデックス, ind / 15, 1, this.getDataGridViewCell(dgv全データ, i, 1));
+                        this.setDataGridViewCell(dgvインデックス, ind / 15, (int)コード値.dgvインデックス項目.インデックス名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.インデックス名));
                     }
 
                     // A row with an empty type is not copied into either one-touch grid. A row in
@@ -277,56 +277,56 @@ namespace MenteTool
                     // sub grid.
                     if (valField != String.Empty)
                     {
-                        string valueMainSub = this.getDataGridViewCell(dgv全データ, i, 6);
+                        string valueMainSub = this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Main_Sub);
                         if (valueMainSub == Properties.Resources.value主副_Main || i < 1001)
                         {
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 1, this.getDataGridViewCell(dgv全データ, i, 0));		//ワンタッチ登録番号
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 2, this.getDataGridViewCell(dgv全データ, i, 7));		//ワンタッチ種別
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 3, this.getDataGridViewCell(dgv全データ, i, 8));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 4, this.getDataGridViewCell(dgv全データ, i, 16));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 5, this.getDataGridViewCell(dgv全データ, i, 4));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 6, this.getDataGridViewCell(dgv全データ, i, 5));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 7, this.getDataGridViewCell(dgv全データ, i, 6));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 8, this.getDataGridViewCell(dgv全データ, i, 9));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 9, this.getDataGridViewCell(dgv全データ, i, 10));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 10, this.getDataGridViewCell(dgv全データ, i, 11));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 11, this.getDataGridViewCell(dgv全データ, i, 12));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 12, this.getDataGridViewCell(dgv全データ, i, 13));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 13, this.getDataGridViewCell(dgv全データ, i, 14));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 14, this.getDataGridViewCell(dgv全データ, i, 17));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 15, this.getDataGridViewCell(dgv全データ, i, 18));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 16, this.getDataGridViewCell(dgv全データ, i, 19));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 17, this.getDataGridViewCell(dgv全データ, i, 20));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 18, this.getDataGridViewCell(dgv全データ, i, 21));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 19, this.getDataGridViewCell(dgv全データ, i, 23));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 20, this.getDataGridViewCell(dgv全データ, i, 24));
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 21, this.getDataGridViewCell(dgv全データ, i, 25));
-                            // Column 8 is copied into one-touch column 22 as well as column 3.
-                            this.setDataGridViewCell(dgvワンタッチ, ind, 22, this.getDataGridViewCell(dgv全データ, i, 8));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.ワンタッチ登録番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ登録番号));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.相手先番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.相手先番号));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.通信モード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.通信モード));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.ファイルパス_中継先, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ファイルパス_中継先));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.相手先_プログラム名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.相手先名));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.読み仮名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.読み仮名));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.Main_Sub, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Main_Sub));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.Fコード_SUB, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SUB));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.Fコード_SID_PWD, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SID_PWD));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.Fコード_SEP, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SEP));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.送信サイズ_上限, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.送信サイズ_上限));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.送信解像度_上限, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.送信解像度_上限));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.符号化方式, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.符号化方式));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.ログイン名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ログイン名));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.ログインパスワード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ログインパスワード));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.ポート番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ポート番号));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.速度_パッシブモード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.速度_パッシブモード));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.anonymous, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.anonymous));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.海外指定_プロキシ使用有無, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.海外指定));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.SMTP認証ユーザ名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.SMTP認証ユーザ名));
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.SMTP認証パスワード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.SMTP認証パスワード));
+                            // The mode is also kept as the mode before a change.
+                            this.setDataGridViewCell(dgvワンタッチ, ind, (int)コード値.dgvワンタッチ項目.変更前の通信モード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.通信モード));
                         }
                         else
                         {
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 1, this.getDataGridViewCell(dgv全データ, i, 0));		//ワンタッチ登録番号
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 2, this.getDataGridViewCell(dgv全データ, i, 7));		//ワンタッチ種別
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 3, this.getDataGridViewCell(dgv全データ, i, 8));
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 4, this.getDataGridViewCell(dgv全データ, i, 16));
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 5, this.getDataGridViewCell(dgv全データ, i, 6));		//Main/Sub
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 6, this.getDataGridViewCell(dgv全データ, i, 9));		//相手先積送信
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 7, this.getDataGridViewCell(dgv全データ, i, 10));		//通信モード
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 8, this.getDataGridViewCell(dgv全データ, i, 11));		//Fコード(SUB)
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 9, this.getDataGridViewCell(dgv全データ, i, 12));		//Fコード(SID/PWD)
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 10, this.getDataGridViewCell(dgv全データ, i, 13));	//Fコード(SEP)
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 11, this.getDataGridViewCell(dgv全データ, i, 14));	//送信サイズ(上限)
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 12, this.getDataGridViewCell(dgv全データ, i, 17));	//送信解像度(上限)
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 13, this.getDataGridViewCell(dgv全データ, i, 18));	//符号化方式
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 14, this.getDataGridViewCell(dgv全データ, i, 19));	//ファイル形式
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 15, this.getDataGridViewCell(dgv全データ, i, 20));	//ファイルパス/中継先
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 16, this.getDataGridViewCell(dgv全データ, i, 21));	//ログイン名
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 17, this.getDataGridViewCell(dgv全データ, i, 23));	//ログインパスワード
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 18, this.getDataGridViewCell(dgv全データ, i, 24));	//ポート番号
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 19, this.getDataGridViewCell(dgv全データ, i, 25));	//速度/パッシブモード
-                            // Column 8 is copied into sub column 20 as well as column 3.
-                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, 20, this.getDataGridViewCell(dgv全データ, i, 8));		//anonymous;	拡張(30)をダミーとして格納
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.ワンタッチ登録番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ワンタッチ登録番号));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.相手先番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.相手先番号));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.通信モード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.通信モード));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.ファイルパス_中継先, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ファイルパス_中継先));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.Main_Sub, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Main_Sub));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.Fコード_SUB, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SUB));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.Fコード_SID_PWD, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SID_PWD));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.Fコード_SEP, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.Fコード_SEP));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.送信サイズ_上限, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.送信サイズ_上限));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.送信解像度_上限, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.送信解像度_上限));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.符号化方式, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.符号化方式));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.ログイン名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ログイン名));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.ログインパスワード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ログインパスワード));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.ポート番号, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.ポート番号));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.速度_パッシブモード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.速度_パッシブモード));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.anonymous, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.anonymous));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.海外指定_プロキシ使用有無, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.海外指定));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.SMTP認証ユーザ名, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.SMTP認証ユーザ名));
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.SMTP認証パスワード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.SMTP認証パスワード));
+                            // The mode is also kept as the mode before a change.
+                            this.setDataGridViewCell(dgvワンタッチ_SUB, ind, (int)コード値.dgvワンタッチ_SUB項目.変更前の通信モード, this.getDataGridViewCell(dgv全データ, i, (int)コード値.データ項目.通信モード));
                         }
                     }
                 }
