@@ -9,7 +9,7 @@ namespace DhcpServer
 {
     public class Data
     {
-        // メンバー变数
+        // メンバー変数
         public string dhcpUse;
         public string leaseTime;
         public string stIp;
@@ -22,7 +22,7 @@ namespace DhcpServer
 
         public Data(string file_name)
         {
-            // オプションファイルがない场合は何も設定しない
+            // オプションファイルがない場合は何も設定しない
             if (File.Exists(file_name) == false) { return; }
             StreamReader reader = new StreamReader(file_name, Encoding.GetEncoding("Shift_JIS"));
             int startIndex = 0;
