@@ -15,15 +15,15 @@ namespace Tests
         [Fact]
         public void InitValueSetNormalisesDeviceValues()
         {
-            Assert.Equal("09:05", func.InitValueSet_UESR("プリント再開時刻", "9:5"));
-            Assert.Equal("11.22.33.44", func.InitValueSet_UESR("IPアドレス", "0.0.0.0"));
-            Assert.Equal("255.0.0.0", func.InitValueSet_UESR("サブネットマスク", "0 . 0.0. 0"));
-            Assert.Equal("192.168.1.10", func.InitValueSet_UESR("ゲートウェイ", "192.168.001.010"));
-            Assert.Equal(string.Empty, func.InitValueSet_UESR("ゲートウェイ", "0.0.0.0"));
-            Assert.Equal("mail.example.com", func.InitValueSet_UESR("SMTPサーバ名称", "mail.example.com"));
-            Assert.Equal(R.value無効, func.InitValueSet_UESR("自動到着確認時刻", R.valueNo));
-            Assert.Equal("60分", func.InitValueSet_UESR("シフトする時間", string.Empty));
-            Assert.Equal("PC01", func.InitValueSet_UESR("NETBIOS名", "pc01"));
+            Assert.Equal("09:05", func.InitValueSet_USER("プリント再開時刻", "9:5"));
+            Assert.Equal("11.22.33.44", func.InitValueSet_USER("IPアドレス", "0.0.0.0"));
+            Assert.Equal("255.0.0.0", func.InitValueSet_USER("サブネットマスク", "0 . 0.0. 0"));
+            Assert.Equal("192.168.1.10", func.InitValueSet_USER("ゲートウェイ", "192.168.001.010"));
+            Assert.Equal(string.Empty, func.InitValueSet_USER("ゲートウェイ", "0.0.0.0"));
+            Assert.Equal("mail.example.com", func.InitValueSet_USER("SMTPサーバ名称", "mail.example.com"));
+            Assert.Equal(R.value無効, func.InitValueSet_USER("自動到着確認時刻", R.valueNo));
+            Assert.Equal("60分", func.InitValueSet_USER("シフトする時間", string.Empty));
+            Assert.Equal("PC01", func.InitValueSet_USER("NETBIOS名", "pc01"));
         }
 
         [Fact]

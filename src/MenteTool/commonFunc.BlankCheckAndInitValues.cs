@@ -1167,7 +1167,7 @@ namespace MenteTool
         /// </summary>
         /// <param name="tag">項目</param>
         /// <param name="val">初期値</param>
-        public string InitValueSet_UESR(string tag, string val)
+        public string InitValueSet_USER(string tag, string val)
         {
             // Tags are matched by their exact display text, including full-width brackets.
             // Renaming a column label stops its normalisation without any error.

@@ -91,7 +91,7 @@ namespace MenteTool
             }
             // Quotes the field when it holds a comma so the CSV row keeps six columns, e.g. two
             // types give "A,B" in quotes. Quotes inside are not doubled.
-            if (Regex.Match(ret, ",").Success || System.Text.RegularExpressions.Regex.Match(ret, "\"").Success)
+            if (Regex.Match(ret, ",").Success || Regex.Match(ret, "\"").Success)
             {
                 ret = "\"" + ret + "\"";
             }
@@ -144,7 +144,7 @@ namespace MenteTool
                 if (ret != string.Empty) ret += ",";
                 ret += Properties.Resources.valueデータ種別_ＳＲ_ユーザ管理情報;
             }
-            if (Regex.Match(ret, ",").Success || System.Text.RegularExpressions.Regex.Match(ret, "\"").Success)
+            if (Regex.Match(ret, ",").Success || Regex.Match(ret, "\"").Success)
             {
                 ret = "\"" + ret + "\"";
             }
